@@ -13,7 +13,7 @@ namespace Garvotia.Models
     
         protected override void OnModelCreating(DbModelBuilder modelBuilder)
         {
-            throw new UnintentionalCodeFirstException();
+            modelBuilder.Entity<tnuser>().HasKey(x => x.u_id);
         }
     
         public virtual DbSet<tnuser> tnusers { get; set; }
