@@ -80,6 +80,8 @@ namespace Garvotia.Controllers
                     dc.SaveChanges();
                     return Json(new { Success = true, Message = "Saved Successfully" }, JsonRequestBehavior.AllowGet);
                 }
+                dc.Entry(emp).State = System.Data.Entity.EntityState.Modified;
+                dc.SaveChanges();
                 return Index();
             }
 
